@@ -1,0 +1,14 @@
+using Solo.Mdm.Models.Epass.Base;
+
+namespace Solo.Mdm.Models.Epass;
+
+/// <summary>
+/// Reference entry for a vehicle kind; ToString returns an empty string when Name is null.
+/// </summary>
+public class VehicleKind : BaseModel
+{
+    public string? Name { get; set; }   
+
+    public override string ToString() => 
+        Name ?? "";
+}
