@@ -1,0 +1,20 @@
+using Microsoft.Extensions.Configuration;
+using Solo.Mdm.Models.Epass;
+
+namespace Solo.Mdm.Models.Epass.Tests;
+
+public class SigurIntegrationOptionsTests
+{
+    [Fact]
+    public void SyncTimeoutIsBoundThroughItsPrivateSetter()
+    {
+        var section = new ConfigurationBuilder()
+            .AddInMemoryCollection(new Dictionary<string, string?> { ["SigurIntegration:SyncTimeoutInSeconds"] = "45" })
+            .Build()
+            .GetSection("SigurIntegration");
+
+        var options = section.Get<SigurIntegrationOptions>(binder => binder.BindNonPublicProperties = true)!;
+
+        Assert.Equal(45, options.SyncTimeoutInSeconds);
+    }
+}
