@@ -1,10 +1,12 @@
 using System.ComponentModel;
 using System.Reflection;
-using Solo.Mdm.Models.Epass;
 using Solo.Mdm.Models.Epass.Enums;
 
 namespace Solo.Mdm.Models.Epass.Tests;
 
+/// <summary>
+/// The display texts that callers show: ToString of the models and the subject type descriptions.
+/// </summary>
 public class DisplayTextTests
 {
     [Fact]

@@ -1,8 +1,10 @@
 using Microsoft.Extensions.Configuration;
-using Solo.Mdm.Models.Epass;
 
 namespace Solo.Mdm.Models.Epass.Tests;
 
+/// <summary>
+/// Binding the integration options from configuration.
+/// </summary>
 public class SigurIntegrationOptionsTests
 {
     [Fact]

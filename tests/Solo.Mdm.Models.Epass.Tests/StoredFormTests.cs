@@ -1,9 +1,11 @@
 using System.Text.Json;
-using Solo.Mdm.Models.Epass;
 using Solo.Mdm.Models.Epass.Enums;
 
 namespace Solo.Mdm.Models.Epass.Tests;
 
+/// <summary>
+/// The stored form of the models with System.Text.Json and its default options.
+/// </summary>
 public class StoredFormTests
 {
     private static T RoundTrip<T>(T model)
