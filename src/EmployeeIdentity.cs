@@ -1,5 +1,3 @@
-using Solo.Mdm.Models.Epass.Base;
-
 namespace Solo.Mdm.Models.Epass;
 
 /// <summary>

@@ -1,5 +1,3 @@
-using System;
-
 namespace Solo.Mdm.Models.Epass;
 
 /// <summary>
